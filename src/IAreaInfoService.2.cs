@@ -1,0 +1,6 @@
+namespace PelreVo
+{
+    public partial interface IAreaInfoService
+    {
+    }
+}

@@ -1,0 +1,9 @@
+global using System;
+global using System.Collections.Generic;
+global using System.Linq;
+global using System.Text;
+global using System.Threading.Tasks;
+global using DORDEBEX_Core;
+global using DORDEBEX_DTO.Basic;
+global using DORDEBEX_Model.Models;
+global using DORDEBEX_Model.Models.ViewModels;
