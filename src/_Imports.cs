@@ -7,3 +7,5 @@ global using DORDEBEX_Core;
 global using DORDEBEX_DTO.Basic;
 global using DORDEBEX_Model.Models;
 global using DORDEBEX_Model.Models.ViewModels;
+global using DORDEBEX_Core.BaseServices;
+global using DORDEBEX_IBasicRepository;

@@ -1,0 +1,3 @@
+namespace PelreVo;
+
+public class AreaRouterService(IAreaRouterRepository repository) : ServiceBase<Dt_AreaRouter, IAreaRouterRepository>(repository), IAreaRouterService;

@@ -1,0 +1,1 @@
+namespace DORDEBEX_Model.Models.ViewModels;

@@ -1,6 +1,0 @@
-namespace PelreVo
-{
-    public partial interface IAreaRouterService
-    {
-    }
-}
