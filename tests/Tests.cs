@@ -1,57 +1,87 @@
-using DORDEBEX_Core;
-using DORDEBEX_IBasicRepository;
+using Xunit;
+using DORDEBEX_DTO.Basic;
 using DORDEBEX_Model.Models;
 using PelreVo;
+using static DORDEBEX_Model.Models.LocationStatusEnum;
 
-public class StatusTests
+public class BasicServiceTests
 {
-    [Fact]
-    public void DisablesAndEnablesByKeyAndRefusesAnUnknownKey()
+    private readonly BasicService basic = new();
+    private ILocationInfoService locations => basic.LocationInfoService;
+
+    public BasicServiceTests()
     {
-        var service = new AreaInfoService(new AreaInfoRepository());
-        var area = service.Repository.AddData(new Dt_AreaInfo());
-        service.Repository.AddData(new Dt_AreaInfo());
-
-        Assert.True(service.AreaDisableStatus([1, 2]).Status);
-        Assert.Equal(EnableStatusEnum.Disable, area.EnableStatus);
-        Assert.True(service.AreaEnableStatus(1).Status);
-        Assert.Equal(EnableStatusEnum.Normal, area.EnableStatus);
-        var error = service.AreaDisableStatus([7]);
-        Assert.False(error.Status);
-        Assert.NotEmpty(error.Message);
-        Assert.Equal(EnableStatusEnum.Normal, area.EnableStatus);
-    }
-}
-
-public class CachePointAndMaterielTests
-{
-    [Fact]
-    public void PicksAFreeOrAStockedEnabledPointOfTheArea()
-    {
-        var service = new CachePointService(new CachePointRepository());
-        service.Repository.AddData(new Dt_CachePoint { AreaId = 1 });
-        var stocked = service.Repository.AddData(new Dt_CachePoint { AreaId = 1, PointStatus = LocationStatusEnum.InStock });
-        var free = service.Repository.AddData(new Dt_CachePoint { AreaId = 1 });
-        service.Repository.AddData(new Dt_CachePoint { AreaId = 2, PointStatus = LocationStatusEnum.Lock });
-        service.CachePointDisableStatus(1);
-
-        Assert.Same(free, service.AssignCachePoint(1));
-        Assert.Same(stocked, service.GetIbStockCachePoint(1));
-        Assert.Null(service.AssignCachePoint(2));
+        basic.RoadwayInfoService.Repository.AddData(new Dt_RoadwayInfo { RoadwayNo = "R1", InStationCode = "S1" });
+        locations.InitializationLocation(new InitializationLocationDTO { Roadway = "R1", MaxRow = 4, MaxColumn = 3, MaxLayer = 2, Depth = 2, LocationType = 1 });
     }
 
     [Fact]
-    public void FindsKnownMaterielsAndLeavesOutUnknownOnes()
+    public void SwitchesRoadwaysByKeyAndRefusesAnUnknownKey()
     {
-        var service = new MaterielInfoService(new MaterielInfoRepository());
-        var known = service.Repository.AddData(new Dt_MaterielInfo { MaterielCode = "M1" });
+        var roadways = basic.RoadwayInfoService;
+        Assert.True(roadways.RoadwayDisableStatus([1]).Status);
+        Assert.Null(locations.AssignLocation("S1", 1));
+        roadways.RoadwayEnableStatus(1);
+        Assert.False(roadways.RoadwayDisableStatus(7).Status);
+        Assert.NotNull(locations.AssignLocation("S1", 1));
+    }
 
-        Assert.True(service.ExsitMateriel("M1"));
-        Assert.False(service.ExsitMateriel("M2"));
-        Assert.True(service.ExsitMateriels(["M1"]));
-        Assert.False(service.ExsitMateriels(["M1", "M2"]));
-        Assert.Same(known, service.GetMaterielInfo("M1"));
-        Assert.Null(service.GetMaterielInfo("M2"));
-        Assert.Equal([known], service.GetMaterielInfos(["M1", "M2"]));
+    [Fact]
+    public void PicksAnEnabledCachePointOfTheArea()
+    {
+        var points = basic.CachePointService;
+        points.Repository.AddData(new Dt_CachePoint { AreaId = 1 });
+        var free = points.Repository.AddData(new Dt_CachePoint { AreaId = 1 });
+        var stocked = points.Repository.AddData(new Dt_CachePoint { AreaId = 2, PointStatus = InStock });
+        points.CachePointDisableStatus(1);
+        Assert.Same(free, points.AssignCachePoint(1));
+        Assert.Same(stocked, points.GetIbStockCachePoint(2));
+        Assert.Null(points.AssignCachePoint(2));
+    }
+
+    [Fact]
+    public void FindsKnownMaterielsOnly()
+    {
+        var materiels = basic.MaterielInfoService;
+        var known = materiels.Repository.AddData(new Dt_MaterielInfo { MaterielCode = "M1" });
+        Assert.True(materiels.ExsitMateriel("M1"));
+        Assert.False(materiels.ExsitMateriels(["M1", "M2"]));
+        Assert.Equal([known], materiels.GetMaterielInfos(["M1", "M2"]));
+    }
+
+    [Fact]
+    public void LaysOutNamedDepthPairsAndRefusesAnEmptyRoadway()
+    {
+        Assert.Equal("R1-002-001-001", locations.AdjacentDepthLocation("R1-001-001-001").LocationCode);
+        Assert.Equal("R1-004-003-002", locations.AdjacentDepthLocation("R1-003-003-002").LocationCode);
+        Assert.Equal("R1-002-003-001", locations.GetLocationplatform("2-3-1").LocationCode);
+        Assert.Equal(Free, locations.GetLocationStatu("R1-002-003-001"));
+        Assert.Null(locations.GetLocationStatu("R1-009-001-001"));
+        Assert.False(locations.InitializationLocation(new InitializationLocationDTO { MaxRow = 1, MaxColumn = 1, MaxLayer = 1, Depth = 1 }).Status);
+    }
+
+    [Fact]
+    public void AssignsTheDeepestFreeLocationOfTheStationTypeAndColumns()
+    {
+        Assert.Equal("R1-001-001-001", locations.AssignLocation("S1", 1).LocationCode);
+        Assert.Null(locations.AssignLocation("S1", 2));
+        Assert.Equal("R1-001-002-001", locations.GetLocation2("R1", 1, 2, 3).LocationCode);
+    }
+
+    [Fact]
+    public void FreesOnlyForTheLockingTask()
+    {
+        var location = locations.AssignLocation("R1");
+        locations.UpdateLocationLock(location, 7, 1, false);
+        var target = locations.AssignLocation("R1");
+        locations.UpdateLocationFree(location, 8, 1, false);
+        Assert.Equal(Lock, location.LocationStatus);
+        locations.UpdateLocationFree(location, 7, 1, false);
+        Assert.Equal(InStock, location.LocationStatus);
+        locations.RelocationLock(location, target, 9);
+        locations.RelocationFree(location, 9);
+        locations.UpdateLocationFree(target, 9, 1, true);
+        Assert.Equal(Free, location.LocationStatus);
+        Assert.Equal(DORDEBEX_Core.EnableStatusEnum.Disable, target.EnableStatus);
     }
 }

@@ -13,13 +13,11 @@ public class ServiceBase<TEntity, TRepository>(TRepository repository) : IServic
     private WebResponseContent SetStatus(int[] keys, EnableStatusEnum status)
     {
         var records = Repository.QueryData(x => keys.Contains(x.Id));
-        if (records.Count == 0)
-            return WebResponseContent.Error($"No record has the key {string.Join(", ", keys)}");
         foreach (var record in records)
         {
             record.EnableStatus = status;
             Repository.UpdateData(record);
         }
-        return WebResponseContent.OK();
+        return new WebResponseContent(records.Count > 0, $"{records.Count} records changed");
     }
 }

@@ -2,13 +2,7 @@ namespace DORDEBEX_Core;
 
 public interface IDependency;
 
-public class WebResponseContent(bool status, string message = null)
-{
-    public bool Status { get; } = status;
-    public string Message { get; } = message;
-    public static WebResponseContent OK() => new(true);
-    public static WebResponseContent Error(string message) => new(false, message);
-}
+public record WebResponseContent(bool Status, string Message = null);
 
 public enum EnableStatusEnum { Normal, Disable }
 
