@@ -49,9 +49,9 @@ namespace PelreVo
         /// <summary>
         /// Relocation locks a pair of locations under one task number; freeing names only one.
         /// </summary>
-        void RelocationLock(Dt_LocationInfo locationInfo, Dt_LocationInfo locationInfos, int TaskNum);
+        void RelocationLock(Dt_LocationInfo locationInfo, Dt_LocationInfo newLocation, int TaskNum);
 
-        void RelocationFree(Dt_LocationInfo locations, int TaskNum);
+        void RelocationFree(Dt_LocationInfo locationInfo, int TaskNum);
 
         WebResponseContent LocationEnableStatus(int[] keys);
         WebResponseContent LocationDisableStatus(int[] keys);
@@ -64,6 +64,6 @@ namespace PelreVo
         /// </summary>
         Dt_LocationInfo GetLocation2(string roadway, int Locationtype, int Startingcolumn, int Terminationcolumn);
         Dt_LocationInfo GetLocationplatform(string LocationName);
-        object GetLocationStatu(string reley);
+        object GetLocationStatu(string locationCode);
     }
 }

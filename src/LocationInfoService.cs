@@ -50,14 +50,14 @@ public class LocationInfoService(ILocationInfoRepository repository, IRoadwayInf
         Save(locationInfo, black);
     }
 
-    public void RelocationLock(Dt_LocationInfo locationInfo, Dt_LocationInfo locationInfos, int TaskNum)
+    public void RelocationLock(Dt_LocationInfo locationInfo, Dt_LocationInfo newLocation, int TaskNum)
     {
         UpdateLocationLock(locationInfo, TaskNum, (int)LocationChangeTypeEnum.Outbound, false);
-        UpdateLocationLock(locationInfos, TaskNum, (int)LocationChangeTypeEnum.Inbound, false);
+        UpdateLocationLock(newLocation, TaskNum, (int)LocationChangeTypeEnum.Inbound, false);
     }
 
-    public void RelocationFree(Dt_LocationInfo locations, int TaskNum) =>
-        UpdateLocationFree(locations, TaskNum, (int)LocationChangeTypeEnum.Outbound, false);
+    public void RelocationFree(Dt_LocationInfo locationInfo, int TaskNum) =>
+        UpdateLocationFree(locationInfo, TaskNum, (int)LocationChangeTypeEnum.Outbound, false);
 
     public WebResponseContent LocationEnableStatus(int[] keys) => Enable(keys);
     public WebResponseContent LocationDisableStatus(int[] keys) => Disable(keys);
@@ -71,7 +71,7 @@ public class LocationInfoService(ILocationInfoRepository repository, IRoadwayInf
 
     public Dt_LocationInfo GetLocationplatform(string LocationName) => Repository.QueryFirst(x => x.LocationName == LocationName);
 
-    public object GetLocationStatu(string reley) => Repository.QueryFirst(x => x.LocationCode == reley)?.LocationStatus;
+    public object GetLocationStatu(string locationCode) => Repository.QueryFirst(x => x.LocationCode == locationCode)?.LocationStatus;
 
     private Dt_LocationInfo FirstFree(string roadway, Func<Dt_LocationInfo, bool> where) =>
         Repository.QueryData(x => roadway != null && x.RoadwayNo == roadway && x.LocationStatus == LocationStatusEnum.Free && x.EnableStatus == EnableStatusEnum.Normal && where(x))
